@@ -56,7 +56,7 @@ namespace BaltieProject
             float a = System.Convert.ToSingle(Console.ReadLine());
             // Approximates the area (side² · √3 / 4) with 1.73 standing in for √3. For a = 2 this
             // gives 4 · 1.73 / 4 = 1.73.
-            float Obsah = a * a * (float)1.73 / 4;
+            float Obsah = a * a * 1.73f / 4;
             XConsoleUtility.Write("Obsah je:" + Obsah);
             XConsoleUtility.WaitForKey();
         }
